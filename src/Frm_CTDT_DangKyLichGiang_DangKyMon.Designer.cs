@@ -1,7 +1,6 @@
 using NgonNgu;
 using LinhTinh;
 using System;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 namespace CTDT_CN_DangKyLichGiang
 {
