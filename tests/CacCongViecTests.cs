@@ -34,8 +34,9 @@ public class CacCongViecTests : ChayChuongTrinh
         Tim<SimpleButton>(f, "simpleButton_dongYChon").PerformClick();
     }
 
-    /// <summary>Sau LuuHaiMon: "Xác nhận", Yes, roi o form thoi gian ghi thu va ca (thieu ca o dong 2 neu thieuCa).</summary>
-    static Buoc[] DenFormThoiGian(bool thieuCa, Buoc[] trongForm)
+    /// <summary>Sau LuuHaiMon: "Xác nhận", Yes, roi o form thoi gian ghi thu va ca (thieu ca o dong 2 neu thieuCa),
+    /// bam "Đăng ký" va tra loi hop thong bao.</summary>
+    static Buoc[] DenFormThoiGian(bool thieuCa)
     {
         return new[]
         {
@@ -55,7 +56,8 @@ public class CacCongViecTests : ChayChuongTrinh
                 if (thieuCa)
                     Tim<SimpleButton>(t, "simpleButton_thoat").PerformClick();
             }),
-        }.Concat(trongForm).ToArray();
+            Hop(DialogResult.OK),
+        };
     }
 
     [Fact]
@@ -179,7 +181,7 @@ public class CacCongViecTests : ChayChuongTrinh
     [Fact]
     public void J6_DangKy_LuuMoiDong_LanChaySauThayTrongLuoiVaDanhDau()
     {
-        List<string> thongBao = Chay(new string[0], DenFormThoiGian(false, new[] { Hop(DialogResult.OK) }));
+        List<string> thongBao = Chay(new string[0], DenFormThoiGian(false));
         Assert.Equal(DanhMuc.luuThanhCong, thongBao.Last());
         Assert.Equal(1, ThoiKhoaBieu._flag);
         Assert.Equal(new[] { "CS02|CNTT3|5|3|", "CS03||6|1|Phòng máy" }, DongDaDangKy("GV03"));
@@ -197,7 +199,7 @@ public class CacCongViecTests : ChayChuongTrinh
     [Fact]
     public void J6_DongThieuCa_BiTuChoi_KhongLuuGi()
     {
-        List<string> thongBao = Chay(new string[0], DenFormThoiGian(true, new[] { Hop(DialogResult.OK) }));
+        List<string> thongBao = Chay(new string[0], DenFormThoiGian(true));
         Assert.Equal(ThoiKhoaBieu._kiemTraDangKy, thongBao.Last());
         Assert.Equal(0, ThoiKhoaBieu._flag);
         Assert.Empty(DongDaDangKy("GV03"));
