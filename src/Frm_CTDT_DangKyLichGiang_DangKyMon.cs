@@ -103,6 +103,9 @@ namespace CTDT_CN_DangKyLichGiang
                 // Each checked item yields its subject code and the name looked up for it. Both
                 // lists grow together, so index i in one matches index i in the other. That
                 // pairing is what the confirm step and the time registration form rely on.
+                // Both are emptied first, so they hold only the subjects ticked now.
+                _danhSachMaMon.Clear();
+                _danhSachTenMon.Clear();
                 for (int i = 0; i < checkedListBoxControl_danhSachMon.CheckedItems.Count; i++)
                 {
                     _danhSachMaMon.Add(checkedListBoxControl_danhSachMon.CheckedItems[i].ToString());

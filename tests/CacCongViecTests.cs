@@ -143,9 +143,10 @@ public class CacCongViecTests : ChayChuongTrinh
             Tim<SimpleButton>(f, "simpleButton_dongYChon").PerformClick();
             Assert.Empty(f._danhSachMaMon);
             LuuHaiMon(f);
+            Tim<SimpleButton>(f, "simpleButton_dongYChon").PerformClick();
             f.Close();
-        }), Hop(DialogResult.OK));
-        Assert.Equal(new[] { DanhMuc.luuThanhCong }, thongBao);
+        }), Hop(DialogResult.OK), Hop(DialogResult.OK));
+        Assert.Equal(new[] { DanhMuc.luuThanhCong, DanhMuc.luuThanhCong }, thongBao);
         Assert.Equal(new[] { "CS02", "CS03" }, form._danhSachMaMon);
         Assert.Equal(new[] { "Cấu trúc dữ liệu", "Toán rời rạc" }, form._danhSachTenMon);
     }
