@@ -80,7 +80,7 @@ namespace CTDT_CN_DangKyLichGiang
         public int kiemTra( string _maGV , string _maNM )
         {
             int _flag = 0;
-            if ((_maGiangVien != "") && (_maNM != ""))
+            if ((_maGiangVien != "") && (_maGiangVien != "0") && (_maNM != ""))
             {
                 _flag = 1;
             }

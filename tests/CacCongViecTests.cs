@@ -159,6 +159,11 @@ public class CacCongViecTests : ChayChuongTrinh
             Tren<FrmMon>(f =>
             {
                 Tim<SimpleButton>(f, "simpleButton_xacnhan").PerformClick();
+                // Quan tri chua chon giang vien: khong luu, khong xac nhan.
+                Chon(f, "gridLookUpEdit_DanhSachNhomMon", "CS");
+                Tim<CheckedListBoxControl>(f, "checkedListBoxControl_danhSachMon").SetItemChecked(1, true);
+                Tim<SimpleButton>(f, "simpleButton_dongYChon").PerformClick();
+                Tim<SimpleButton>(f, "simpleButton_xacnhan").PerformClick();
                 LuuHaiMon(f);
                 Tim<SimpleButton>(f, "simpleButton_xacnhan").PerformClick();
                 Assert.True(f.Visible);
@@ -166,15 +171,15 @@ public class CacCongViecTests : ChayChuongTrinh
                 tenMon = f._danhSachTenMon;
                 Tim<SimpleButton>(f, "simpleButton_xacnhan").PerformClick();
             }),
-            Hop(DialogResult.OK), Hop(DialogResult.OK), Hop(DialogResult.No), Hop(DialogResult.Yes),
+            Hop(DialogResult.OK), Hop(DialogResult.OK), Hop(DialogResult.OK), Hop(DialogResult.No), Hop(DialogResult.Yes),
             Tren<FrmThoiGian>(t =>
             {
                 Assert.Equal(new[] { "CS02", "CS03" }, Hang(Tim<GridControl>(t, "gridControl_ThoiGian"), "colMaMonHoc"));
                 Tim<SimpleButton>(t, "simpleButton_thoat").PerformClick();
             }));
-        Assert.Equal(ThoiKhoaBieu._kiemTraDangKy, thongBao[0]);
-        Assert.Equal(ThoiKhoaBieu.thongTinMonVuaChon(maMon, tenMon), thongBao[2]);
-        Assert.Contains("CS03 - Toán rời rạc", thongBao[3]);
+        Assert.Equal(new[] { ThoiKhoaBieu._kiemTraDangKy, ThoiKhoaBieu._kiemTraDangKy, DanhMuc.luuThanhCong }, thongBao.Take(3));
+        Assert.Equal(ThoiKhoaBieu.thongTinMonVuaChon(maMon, tenMon), thongBao[3]);
+        Assert.Contains("CS03 - Toán rời rạc", thongBao[4]);
         Assert.Equal(0, ThoiKhoaBieu._flag);
         Assert.Empty(DongDaDangKy("GV03"));
     }
