@@ -170,14 +170,14 @@ namespace CTDT_CN_DangKyLichGiang
                         if (_data.Rows.Count > 1)
                         {
                             // Rows sharing the same column 5 value are removed so each subject is
-                            // matched once. Removal shifts later rows down by one.
+                            // matched once. Removal shifts later rows down by one, so j steps back.
                             for (int i = 0; i < _data.Rows.Count - 1; i++)
                             {
                                 for (int j = i + 1; j < _data.Rows.Count; j++)
                                 {
                                     if (_data.Rows[j][5].ToString() == _data.Rows[i][5].ToString())
                                     {
-                                        _data.Rows.RemoveAt(j);
+                                        _data.Rows.RemoveAt(j--);
                                     }
                                 }
                             }
@@ -213,7 +213,7 @@ namespace CTDT_CN_DangKyLichGiang
                 // EditValue is the MANHANVIEN value of the chosen row, because that column is the
                 // picker's ValueMember.
                 _maGiangVien = comboBoxEdit_ChonGiangVien.EditValue.ToString();
-                _tenGiangVien = comboBoxEdit_ChonGiangVien.SelectedText.ToString();
+                _tenGiangVien = comboBoxEdit_ChonGiangVien.Text.ToString();
             }
             catch { }
         }
