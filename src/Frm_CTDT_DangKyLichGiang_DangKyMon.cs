@@ -68,7 +68,7 @@ namespace CTDT_CN_DangKyLichGiang
                 gridView_DanhSachMon.NewItemRowText = NgonNgu.DanhMuc.themMoi.ToString();
                 gridView_DanhSachMon.GroupPanelText = NgonNgu.DanhMuc.sapXep.ToString();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace CTDT_CN_DangKyLichGiang
                     MessageBox.Show(NgonNgu.ThoiKhoaBieu._kiemTraDangKy);
                 }
             }
-            catch{}
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void gridLookUpEdit_DanhSachNhomMon_EditValueChanged(object sender, EventArgs e)
@@ -198,8 +198,9 @@ namespace CTDT_CN_DangKyLichGiang
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -215,7 +216,7 @@ namespace CTDT_CN_DangKyLichGiang
                 _maGiangVien = comboBoxEdit_ChonGiangVien.EditValue.ToString();
                 _tenGiangVien = comboBoxEdit_ChonGiangVien.Text.ToString();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
     

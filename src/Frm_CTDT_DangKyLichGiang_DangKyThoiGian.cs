@@ -57,7 +57,7 @@ namespace CTDT_CN_DangKyLichGiang
                 MessageBox.Show(NgonNgu.DanhMuc.luuThanhCong);
                 this.Close();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void simpleButton_thoat_Click(object sender, EventArgs e)
