@@ -109,7 +109,6 @@ namespace CTDT_CN_DangKyLichGiang
                 for (int i = 0; i < checkedListBoxControl_danhSachMon.CheckedItems.Count; i++)
                 {
                     _danhSachMaMon.Add(checkedListBoxControl_danhSachMon.CheckedItems[i].ToString());
-                    _data = new DataTable();
                     _data = layTenMonHocTableAdapter1.GetData(checkedListBoxControl_danhSachMon.CheckedItems[i].ToString());
                     // The subject name is column 1 of the first row returned for that code.
                     _danhSachTenMon.Add(_data.Rows[0][1].ToString());
@@ -161,7 +160,6 @@ namespace CTDT_CN_DangKyLichGiang
                 
                 if (kiemTra(_maGiangVien, _nhomMon) == 1 )
                 {
-                    _data = new DataTable();
                     // These are rows the lecturer has already registered. Column 5 holds the
                     // subject code that is compared with the list's MaMonHoc values.
                     _data = cTDT_CN_DangKyLichGiang_MonDaDangKyTableAdapter.GetData(_maGiangVien);
