@@ -38,11 +38,11 @@ namespace CTDT_CN_DangKyLichGiang
             // below uses the path DuongDanDB returns.
             Properties.Settings.Default["QLTDHConnectionString"] = DuongDanDB.Lay();
 
-            groupBox_ChonGiangVien.Text = NgonNgu.ThoiKhoaBieu._groupBox_chonGiangVien.ToString();
-            groupBox_DieuKhien.Text=NgonNgu.ThoiKhoaBieu._groupBox_dieuKhien.ToString();
-            groupBox_DanhSachMonChon.Text=NgonNgu.ThoiKhoaBieu._groupBox_dsMonChon.ToString();
-            groupBox_DanhSachNhomMon.Text = NgonNgu.ThoiKhoaBieu._groupBox_dsNhomMon.ToString();
-            groupBox_DanhSachMon.Text = NgonNgu.ThoiKhoaBieu._groupBox_dsMon.ToString();
+            groupBox_ChonGiangVien.Text = NgonNgu.ThoiKhoaBieu._groupBox_chonGiangVien;
+            groupBox_DieuKhien.Text=NgonNgu.ThoiKhoaBieu._groupBox_dieuKhien;
+            groupBox_DanhSachMonChon.Text=NgonNgu.ThoiKhoaBieu._groupBox_dsMonChon;
+            groupBox_DanhSachNhomMon.Text = NgonNgu.ThoiKhoaBieu._groupBox_dsNhomMon;
+            groupBox_DanhSachMon.Text = NgonNgu.ThoiKhoaBieu._groupBox_dsMon;
             this._maGiangVien = _maGiangVien;
             this._tenGiangVien = _tenGiangVien;
         }
@@ -61,12 +61,12 @@ namespace CTDT_CN_DangKyLichGiang
                 }
                 else
                 {
-                    MessageBox.Show("xin chao : " + _maGiangVien.ToString());
+                    MessageBox.Show("xin chao : " + _maGiangVien);
                     comboBoxEdit_ChonGiangVien.Enabled = false;
                 }
                 nhomMonTableAdapter.Fill(qLTDHDataSet.NhomMon);
-                gridView_DanhSachMon.NewItemRowText = NgonNgu.DanhMuc.themMoi.ToString();
-                gridView_DanhSachMon.GroupPanelText = NgonNgu.DanhMuc.sapXep.ToString();
+                gridView_DanhSachMon.NewItemRowText = NgonNgu.DanhMuc.themMoi;
+                gridView_DanhSachMon.GroupPanelText = NgonNgu.DanhMuc.sapXep;
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
@@ -212,7 +212,7 @@ namespace CTDT_CN_DangKyLichGiang
                 // EditValue is the MANHANVIEN value of the chosen row, because that column is the
                 // picker's ValueMember.
                 _maGiangVien = comboBoxEdit_ChonGiangVien.EditValue.ToString();
-                _tenGiangVien = comboBoxEdit_ChonGiangVien.Text.ToString();
+                _tenGiangVien = comboBoxEdit_ChonGiangVien.Text;
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
