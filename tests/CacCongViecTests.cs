@@ -61,7 +61,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J1_QuanTriChonGiangVien_NhomMonVaChuTuNgonNgu()
+    public void QuanTriChonGiangVien_NhomMonVaChuTuNgonNgu()
     {
         Chay(new string[0], Tren<FrmMon>(f =>
         {
@@ -79,7 +79,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J1_GiangVienDuocChaoVaKhongChonDuocGiangVienKhac()
+    public void GiangVienDuocChaoVaKhongChonDuocGiangVienKhac()
     {
         List<string> thongBao = Chay(new[] { "GV02", "Trần Thị Bình" }, Hop(DialogResult.OK), Tren<FrmMon>(f =>
         {
@@ -91,7 +91,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J7_Thoat_DongFormVaChuongTrinhKetThuc()
+    public void Thoat_DongFormVaChuongTrinhKetThuc()
     {
         FrmMon form = null;
         Chay(new string[0], Tren<FrmMon>(f => { form = f; Tim<SimpleButton>(f, "simpleButton_thoat").PerformClick(); }));
@@ -99,7 +99,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J2_ChonGiangVien_LuoiChiCoCacDongCuaGiangVienDo()
+    public void ChonGiangVien_LuoiChiCoCacDongCuaGiangVienDo()
     {
         Chay(new string[0], Tren<FrmMon>(f =>
         {
@@ -117,7 +117,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J3_ChonNhomMon_ChiCacMonCuaNhom_MonDaDangKyDuocDanhDau()
+    public void ChonNhomMon_ChiCacMonCuaNhom_MonDaDangKyDuocDanhDau()
     {
         Chay(new string[0], Tren<FrmMon>(f =>
         {
@@ -134,7 +134,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J4_LuuMonChon_MaVaTenDiCungNhau_KhongCoNhomThiKhongLam()
+    public void LuuMonChon_MaVaTenDiCungNhau_KhongCoNhomThiKhongLam()
     {
         FrmMon form = null;
         List<string> thongBao = Chay(new string[0], Tren<FrmMon>(f =>
@@ -152,7 +152,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J5_XacNhan_ThieuThongTinThiBao_CoMonThiHoiRoiMoFormThoiGian()
+    public void XacNhan_ThieuThongTinThiBao_CoMonThiHoiRoiMoFormThoiGian()
     {
         List<string> maMon = null, tenMon = null;
         List<string> thongBao = Chay(new string[0],
@@ -185,7 +185,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J6_DangKy_LuuMoiDong_LanChaySauThayTrongLuoiVaDanhDau()
+    public void DangKy_LuuMoiDong_LanChaySauThayTrongLuoiVaDanhDau()
     {
         List<string> thongBao = Chay(new string[0], DenFormThoiGian(false));
         Assert.Equal(DanhMuc.luuThanhCong, thongBao.Last());
@@ -203,7 +203,7 @@ public class CacCongViecTests : ChayChuongTrinh
     }
 
     [Fact]
-    public void J6_DongThieuCa_BiTuChoi_KhongLuuGi()
+    public void DongThieuCa_BiTuChoi_KhongLuuGi()
     {
         List<string> thongBao = Chay(new string[0], DenFormThoiGian(true));
         Assert.Equal(ThoiKhoaBieu._kiemTraDangKy, thongBao.Last());
